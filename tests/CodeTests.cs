@@ -10,6 +10,7 @@ namespace HIDClass.Tests
         public void CityNameFromCodeAndCodeFromName()
         {
             Assert.Equal("深圳市", ((CityCode)4403).ToString());
+            Assert.Equal("重庆市", ((CityCode)50).ToString());
             Assert.Equal(CityCode.深圳市, Enum.Parse<CityCode>("深圳市"));
             Assert.False(Enum.TryParse<CityCode>("深圳", out _));
         }
